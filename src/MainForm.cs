@@ -1,5 +1,5 @@
 using PasswordManager.Classes;
-using PasswordManager.Classes.Handlers;
+using static PasswordManager.Classes.Handlers;
 using PasswordManager.Controls;
 
 namespace PasswordManager {
@@ -7,7 +7,7 @@ namespace PasswordManager {
         /// <summary>
         /// Switches both image paths between the project folder and the install folder.
         /// </summary>
-        public static bool DEV_MODE { get; } = true;
+        public const bool DEV_MODE = true;
 
         public void WriteUserData() {
             List<UserData> userDatas = userDataHandler.ReadAll();
@@ -96,15 +96,16 @@ namespace PasswordManager {
                         // Base64 lets the byte arrays be compared by content; comparing byte[]
                         // directly would only compare references.
                         var encryptedPassword = Convert.ToBase64String(PasswordData.Value);
-                        // Matches by ciphertext content plus strength, so of two entries with
-                        // identical bytes and strength only the first in the list is removed.
-                        int index = passwordList.FindIndex(el => Convert.ToBase64String(el.Value) == encryptedPassword && el.PasswordStrength == PasswordData.PasswordStrength);
+                        // Matches this user's entry by ciphertext content plus strength, so of two
+                        // entries with identical bytes and strength only the first is removed.
+                        List<Password> storedPasswords = passwordHandler.ReadAll();
+                        int index = storedPasswords.FindIndex(el => el.UserId == CurrentUser.ID && Convert.ToBase64String(el.Value) == encryptedPassword && el.PasswordStrength == PasswordData.PasswordStrength);
 
                         if (index == -1) return;
-                        passwordList.RemoveAt(index);
-                        // The list written here is passwordList as narrowed by the active filter
-                        // when the controls were drawn.
-                        passwordHandler.WriteMultiple(passwordList);
+                        storedPasswords.RemoveAt(index);
+                        // Every stored password is written back, other users' and filtered-out
+                        // ones included.
+                        passwordHandler.WriteMultiple(storedPasswords);
                         // Redrawing rebuilds every control so the delete callbacks capture the
                         // updated list.
                         this.DrawPasswordControls();
@@ -153,7 +154,7 @@ namespace PasswordManager {
             var form = new UserDetailsForm(CurrentUser) {
                 DeleteAction = (User user) => {
                     // Removes every password and user record with this user's ID, then writes both
-                    // lists back before closing.
+                    // lists back.
                     List<Password> passwordList = passwordHandler.ReadAll();
                     List<Password> newPasswords = new List<Password>();
                     List<User> usersList = usersHandler.ReadAll();
@@ -170,18 +171,19 @@ namespace PasswordManager {
                         }
                     });
                     Directory.GetFiles(imagesPath).ToList().ForEach(el => {
-                        if (el.Split(".")[1] == user.ImageLocation.Split(".")[1]) {
+                        if (Path.GetFileName(el) == Path.GetFileName(user.ImageLocation)) {
                             File.Delete(el);
                         }
                     });
 
                     passwordHandler.WriteMultiple(newPasswords);
                     usersHandler.WriteMultiple(newUsers);
-                    this.Close();
                 }
             };
 
-            form.ShowDialog();
+            // The details form ends with Abort after a deletion; this form can only close once
+            // that modal dialog is gone, and the program then returns to the login window.
+            if (form.ShowDialog() == DialogResult.Abort) this.Close();
 
             // Passes the details form's stop request on to whoever reads this form's flag after it
             // closes.

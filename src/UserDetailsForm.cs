@@ -123,6 +123,7 @@ namespace PasswordManager
                 return;
 
             DeleteAction?.Invoke(CurrentUser);
+            DialogResult = DialogResult.Abort;
         }
 
         private void PanelControl_MouseDown(object sender, MouseEventArgs e)

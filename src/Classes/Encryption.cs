@@ -103,7 +103,7 @@ namespace PasswordManager.Classes
                 aes.Key = bytesPassword;
                 aes.IV = bytesPassword;
 
-                byte[] decryptedText = Encoding.ASCII.GetBytes(AesDecrypt(encryptedText, aes.Key, aes.IV));
+                byte[] decryptedText = Convert.FromBase64String(AesDecrypt(encryptedText, aes.Key, aes.IV));
 
                 File.WriteAllBytes(filePath, decryptedText);
             }

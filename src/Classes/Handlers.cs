@@ -28,6 +28,7 @@ namespace PasswordManager.Classes
             {
                 Directory.CreateDirectory(dataDirectoryPath);
             }
+            Directory.CreateDirectory(Path.Combine(dataDirectoryPath, "Images"));
 
             DestFilePath = Path.Combine(dataDirectoryPath, fileName);
         }

@@ -19,7 +19,7 @@ namespace PasswordManager.Classes
             string[] parts = host.Split('.');
 
             string domain = parts[^2] + "." + parts[^1];
-            List<string> subdomains = string.Join(".", parts[..^2]).Split(".").ToList();
+            List<string> subdomains = parts.Take(parts.Length - 2).ToList();
 
             return new(domain, subdomains);
         }

@@ -38,8 +38,8 @@ namespace PasswordManager.Classes
                 return;
             }
 
-            string fileName = UserName + "-profile-image." + imagePath.Split(".")[^1];
-            ImageLocation = @"\Data\Images\" + fileName;
+            string fileName = UserName + "-profile-image." + imagePath.Split('.')[^1];
+            ImageLocation = Path.Combine("Data", "Images", fileName);
 
             // Copy image file to the local storage
             File.Copy(imagePath, Path.Combine(fullImagePath, fileName), true);
