@@ -45,7 +45,7 @@ namespace PasswordManager {
                 var path = DEV_MODE ? Path.GetFullPath(Path.Combine(System.Environment.CurrentDirectory, @"..\..\..\")) : AppDomain.CurrentDomain.BaseDirectory;
                 // ImageLocation is appended to the base path as given, so it has to be a path
                 // relative to that folder.
-                PictureBoxUser.Image = new Bitmap(path + CurrentUser.ImageLocation);
+                PictureBoxUser.Image = new Bitmap(new MemoryStream(File.ReadAllBytes(path + CurrentUser.ImageLocation)));
             }
         }
 

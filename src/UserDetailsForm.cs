@@ -37,7 +37,7 @@ namespace PasswordManager
                 // directory. ImageLocation is appended directly, so it must not start with a
                 // separator mismatch.
                 var path = MainForm.DEV_MODE ? Path.GetFullPath(Path.Combine(Environment.CurrentDirectory, @"..\..\..\")) : AppDomain.CurrentDomain.BaseDirectory;
-                PictureBoxUser.Image = new Bitmap(path + CurrentUser.ImageLocation);
+                PictureBoxUser.Image = new Bitmap(new MemoryStream(File.ReadAllBytes(path + CurrentUser.ImageLocation)));
             }
 
             LabelUsername.Text += CurrentUser.UserName;

@@ -56,7 +56,7 @@ namespace PasswordManager.Tests
             }), ("MainForm", form => Click(form, "ButtonAddPassword")), ("AddPasswordForm", form =>
             {
                 Type(form, "TextBoxPassword", "gitPass");
-                Type(form, "TextBoxUrl", "github.com");
+                Type(form, "TextBoxUrl", "http://github.com");
                 Click(form, "ButtonAdd");
             }), ("MainForm", form =>
             {

@@ -24,7 +24,7 @@ namespace PasswordManager.Classes
             Value = value;
             UserId = id;
             if (url == "") return;
-            else if (url.StartsWith("https://"))
+            else if (url.StartsWith("https://") || url.StartsWith("http://"))
             {
                 Url = Url.GetUrlDetails(url);
                 return;

@@ -27,11 +27,12 @@ namespace PasswordManager.Controls
             {
                 AesSecurityConfig settings = Handlers.decryptionHandler.ReadFirst();
                 LabelPassword.Text = Encryption.AesDecrypt(PasswordData.Value, settings.Key, settings.Iv);
-                LabelPassword.Font = new Font("SF Mono", 13);
+                // Each switch disposes the font it replaces.
+                using (LabelPassword.Font) LabelPassword.Font = new Font("SF Mono", 13);
             }
             else
             {
-                LabelPassword.Font = new Font("SF Mono", 10);
+                using (LabelPassword.Font) LabelPassword.Font = new Font("SF Mono", 10);
                 LabelPassword.Text = Convert.ToBase64String(PasswordData.Value);
             }
         }
