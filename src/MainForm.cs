@@ -91,7 +91,7 @@ namespace PasswordManager {
             }
 
             foreach (Password el in passwordList) {
-                PasswordControl temp = new PasswordControl(el, nextLocation) {
+                PasswordControl passwordControl = new PasswordControl(el, nextLocation) {
                     DeleteButtonClick = (Password PasswordData) => {
                         // Base64 lets the byte arrays be compared by content; comparing byte[]
                         // directly would only compare references.
@@ -112,9 +112,9 @@ namespace PasswordManager {
                     }
                 };
 
-                PanelPasswords.Controls.Add(temp);
+                PanelPasswords.Controls.Add(passwordControl);
                 // Controls are stacked vertically with a 5 px gap.
-                nextLocation.Y += temp.Height + 5;
+                nextLocation.Y += passwordControl.Height + 5;
             }
 
             // Items are added only when missing, so calling this after every redraw does not
@@ -128,7 +128,7 @@ namespace PasswordManager {
             passwordHandler.WriteSingle(new Password(encryptPassword, CurrentUser.ID, ""), false);
         }
 
-        private void ChBoxOptions_Click(object sender, EventArgs e) {
+        private void ChBoxOptions_CheckedChanged(object sender, EventArgs e) {
             CheckBox chBoxSender = (CheckBox)sender;
 
             // Checking a box only selects the filter mode. The list is redrawn when a combo box
@@ -457,7 +457,7 @@ namespace PasswordManager {
             ChBoxSubDomain.TabIndex = 13;
             ChBoxSubDomain.Text = "subdomain";
             ChBoxSubDomain.UseVisualStyleBackColor = true;
-            ChBoxSubDomain.CheckedChanged += ChBoxOptions_Click;
+            ChBoxSubDomain.CheckedChanged += ChBoxOptions_CheckedChanged;
             // 
             // PanelDomain
             // 
@@ -521,7 +521,7 @@ namespace PasswordManager {
             ChBoxDomain.TabIndex = 12;
             ChBoxDomain.Text = "domain";
             ChBoxDomain.UseVisualStyleBackColor = true;
-            ChBoxDomain.CheckedChanged += ChBoxOptions_Click;
+            ChBoxDomain.CheckedChanged += ChBoxOptions_CheckedChanged;
             // 
             // PanelAddNew
             // 

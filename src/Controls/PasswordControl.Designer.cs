@@ -26,8 +26,8 @@ namespace PasswordManager.Controls
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PasswordControl));
             LabelPassword = new System.Windows.Forms.Label();
-            label1 = new System.Windows.Forms.Label();
-            label2 = new System.Windows.Forms.Label();
+            LabelValueCaption = new System.Windows.Forms.Label();
+            LabelUrlCaption = new System.Windows.Forms.Label();
             LabelUrl = new System.Windows.Forms.Label();
             PanelOptions = new System.Windows.Forms.Panel();
             ButtonDelete = new System.Windows.Forms.Button();
@@ -47,27 +47,27 @@ namespace PasswordManager.Controls
             LabelPassword.Text = "LabelPassword";
             LabelPassword.TextAlign = ContentAlignment.MiddleLeft;
             // 
-            // label1
+            // LabelValueCaption
             // 
-            label1.Font = new Font("SF Mono", 13F, FontStyle.Regular, GraphicsUnit.Point);
-            label1.ForeColor = Color.White;
-            label1.Location = new Point(3, 2);
-            label1.Name = "label1";
-            label1.Size = new Size(76, 46);
-            label1.TabIndex = 3;
-            label1.Text = "Value: ";
-            label1.TextAlign = ContentAlignment.MiddleLeft;
+            LabelValueCaption.Font = new Font("SF Mono", 13F, FontStyle.Regular, GraphicsUnit.Point);
+            LabelValueCaption.ForeColor = Color.White;
+            LabelValueCaption.Location = new Point(3, 2);
+            LabelValueCaption.Name = "LabelValueCaption";
+            LabelValueCaption.Size = new Size(76, 46);
+            LabelValueCaption.TabIndex = 3;
+            LabelValueCaption.Text = "Value: ";
+            LabelValueCaption.TextAlign = ContentAlignment.MiddleLeft;
             // 
-            // label2
+            // LabelUrlCaption
             // 
-            label2.Font = new Font("SF Mono", 11F, FontStyle.Regular, GraphicsUnit.Point);
-            label2.ForeColor = Color.Silver;
-            label2.Location = new Point(29, 55);
-            label2.Name = "label2";
-            label2.Size = new Size(45, 29);
-            label2.TabIndex = 5;
-            label2.Text = "Url:";
-            label2.TextAlign = ContentAlignment.MiddleLeft;
+            LabelUrlCaption.Font = new Font("SF Mono", 11F, FontStyle.Regular, GraphicsUnit.Point);
+            LabelUrlCaption.ForeColor = Color.Silver;
+            LabelUrlCaption.Location = new Point(29, 55);
+            LabelUrlCaption.Name = "LabelUrlCaption";
+            LabelUrlCaption.Size = new Size(45, 29);
+            LabelUrlCaption.TabIndex = 5;
+            LabelUrlCaption.Text = "Url:";
+            LabelUrlCaption.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // LabelUrl
             // 
@@ -149,9 +149,9 @@ namespace PasswordManager.Controls
             BackColor = Color.FromArgb(15, 13, 11);
             BorderStyle = BorderStyle.FixedSingle;
             Controls.Add(PanelOptions);
-            Controls.Add(label2);
+            Controls.Add(LabelUrlCaption);
             Controls.Add(LabelUrl);
-            Controls.Add(label1);
+            Controls.Add(LabelValueCaption);
             Controls.Add(LabelPassword);
             ForeColor = Color.FromArgb(133, 111, 108);
             Name = "PasswordControl";
@@ -164,8 +164,8 @@ namespace PasswordManager.Controls
 
         private Label LabelPassword;
         private Button ButtonReveal;
-        private Label label1;
-        private Label label2;
+        private Label LabelValueCaption;
+        private Label LabelUrlCaption;
         private Label LabelUrl;
         private Panel PanelOptions;
         private Button ButtonDelete;
