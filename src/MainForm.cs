@@ -29,7 +29,7 @@ namespace PasswordManager {
         private Filter      filter = Filter.None;
         /// <summary>
         /// In DEV_MODE the path goes three folders up from the working directory. Run from
-        /// bin\Debug\net7.0, that lands in the project folder.
+        /// bin\Debug\net48, that lands in the project folder.
         /// </summary>
         private string      imagesPath = DEV_MODE ? Path.GetFullPath(Path.Combine(Environment.CurrentDirectory, @"..\..\..\Data\Images\")) : AppDomain.CurrentDomain.BaseDirectory + @"\Data\Images\";
         private System.ComponentModel.IContainer components = null;
@@ -211,7 +211,7 @@ namespace PasswordManager {
 
         private void PanelControl_MouseDown(object sender, MouseEventArgs e) {
             // Remembers where inside the header the drag began.
-            firstMouseLocation = new Point(e.X, e.Y);; 
+            firstMouseLocation = new Point(e.X, e.Y);
             mouseMoving = true;
         }
 

@@ -22,7 +22,7 @@ namespace PasswordManager.Classes
         {
             var allPasswords = Handlers.passwordHandler.ReadAll();
 
-            return allPasswords.FindAll(el => el.UserId == ID).ToList();
+            return allPasswords.FindAll(el => el.UserId == ID);
         }
 
         public User(string username, string password, string imagePath, string hint)
